@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class pez4_comienza4 : MonoBehaviour {
+
+	public void OnMouseDown(){
+		// Starts the Ruta_pez_luz4 route on the object named "pez4".
+		GameObject.Find ("pez4").GetComponent<Ruta_pez_luz4> ().ya = true;
+	}
+}
