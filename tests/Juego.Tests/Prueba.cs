@@ -1,0 +1,56 @@
+using UnityEngine;
+using Xunit;
+
+// The stand-in's world is global: tests run one at a time, each from an empty world.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>What every test starts from, and the few calls that make a scene's objects.</summary>
+public abstract class Prueba
+{
+	protected Prueba() { Motor.vaciar_mundo(); }
+
+	protected static GameObject objeto(string nombre, float x = 0, float y = 0, string tag = "Untagged")
+	{
+		GameObject o = new GameObject(nombre);
+		o.tag = tag;
+		o.transform.position = new Vector3(x, y, 0);
+		return o;
+	}
+
+	/// <summary>The player as the levels hold it: tagged "player", with a circle collider.</summary>
+	protected static GameObject jugador(float x = 0, float y = 0)
+	{
+		GameObject o = objeto("player", x, y, "player");
+		o.AddComponent<CircleCollider2D>();
+		return o;
+	}
+
+	/// <summary>A collider on o; a trigger unless solido.</summary>
+	protected static T chocable<T>(GameObject o, bool solido = false) where T : Collider2D, new()
+	{
+		T c = o.AddComponent<T>();
+		c.isTrigger = !solido;
+		return c;
+	}
+
+	protected static void frames(int n, float segundos = 0.02f)
+	{
+		for (int i = 0; i < n; i++) Motor.correr_frame(segundos);
+	}
+
+	/// <summary>Points the finger at a world point, for the next frame, pressed or not.</summary>
+	protected static void dedo(float x, float y, bool presionado)
+	{
+		if (Camera.main == null) objeto("Main Camera", 0, 0, "MainCamera").AddComponent<Camera>();
+		Motor.poner_dedo(Camera.main.WorldToScreenPoint(new Vector3(x, y, 0)), presionado);
+	}
+
+	/// <summary>A press on o for one frame, then the release on the next.</summary>
+	protected static void clic(GameObject o)
+	{
+		dedo(o.transform.position.x, o.transform.position.y, true);
+		frames(1);
+		dedo(o.transform.position.x, o.transform.position.y, false);
+		frames(1);
+	}
+}
