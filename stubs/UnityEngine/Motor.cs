@@ -118,7 +118,7 @@ namespace UnityEngine
 				Console.Error.WriteLine("Level '" + nombre + "' couldn't be loaded");
 				return;
 			}
-			foreach (GameObject o in objetos.Where(o => !o.conservar)) por_destruir.Add(o);
+			foreach (GameObject o in objetos.Where(o => !o.conservar)) destruir(o);
 			Application.loadedLevelName = nombre;
 			construir();
 		}
