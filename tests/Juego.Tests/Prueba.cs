@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -15,6 +17,42 @@ public abstract class Prueba
 		o.tag = tag;
 		o.transform.position = new Vector3(x, y, 0);
 		return o;
+	}
+
+	/// <summary>The object "EstadoJuego" with its music, as the menu holds it.</summary>
+	protected static EstadoJuego estado_juego()
+	{
+		GameObject o = objeto("EstadoJuego");
+		o.AddComponent<AudioSource>();
+		return o.AddComponent<EstadoJuego>();
+	}
+
+	/// <summary>Adds the script named tipo, as a scene names it.</summary>
+	protected static MonoBehaviour agregar(GameObject o, string tipo)
+	{
+		Type t = typeof(EstadoJuego).Assembly.GetType(tipo);
+		return (MonoBehaviour)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(t).Invoke(o, null);
+	}
+
+	/// <summary>Sets a script's public fields by name, as the inspector does.</summary>
+	protected static void poner(object script, string campo, object valor)
+	{
+		script.GetType().GetField(campo).SetValue(script, valor);
+	}
+
+	protected static object leer(object script, string campo) { return script.GetType().GetField(campo).GetValue(script); }
+
+	/// <summary>Each GameObject field of a menu page gets an object of its name, parked at (20, 20).</summary>
+	protected static void llenar(MonoBehaviour pagina)
+	{
+		foreach (FieldInfo f in pagina.GetType().GetFields())
+			if (f.FieldType == typeof(GameObject)) f.SetValue(pagina, objeto(f.Name, 20, 20));
+	}
+
+	protected static void en(GameObject o, float x, float y)
+	{
+		Assert.Equal(x, o.transform.position.x, 3);
+		Assert.Equal(y, o.transform.position.y, 3);
 	}
 
 	/// <summary>The player as the levels hold it: tagged "player", with a circle collider.</summary>
