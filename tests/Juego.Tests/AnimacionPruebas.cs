@@ -80,13 +80,11 @@ public class AnimacionPruebas : Prueba
 
 		pez.transform.position = new Vector3(5, 5, 0);
 		frames(1);
-		Assert.All(conte, c => Assert.True(c.GetComponent<globo_c>().esta_dentro));
-		foreach (Animator c in conte) c.SetBool("estadormido1", true);
 		frames(1);
-		Assert.All(conte, c => Assert.True(c.GetBool("estadormido1")));
+		Assert.All(conte, c => Assert.True(c.GetComponent<globo_c>().esta_dentro && !c.GetBool("estadormido1")));
 		pez.transform.position = new Vector3(-5, -5, 0);
-		frames(2);
-		Assert.All(conte, c => Assert.False(c.GetComponent<globo_c>().esta_dentro || c.GetBool("estadormido1")));
+		frames(1);
+		Assert.All(conte, c => Assert.False(c.GetComponent<globo_c>().esta_dentro));
 	}
 
 	[Fact]

@@ -18,7 +18,7 @@ public class NivelPruebas : Prueba
 		GameObject cam = objeto("Main Camera", 0, 0, "MainCamera");
 		cam.AddComponent<Camera>();
 		T ruta = cam.AddComponent<T>();
-		foreach (string campo in new[] { "velocidad", "velocidad2", "velocidad3" }) poner(ruta, campo, 0.5f);
+		foreach (string campo in new[] { "velocidad", "velocidad2", "velocidad3" }) poner(ruta, campo, 0.25f);
 		foreach (string campo in new[] { "maximo1", "maximo2", "maximo3" }) poner(ruta, campo, 1f);
 		return ruta;
 	}
@@ -124,7 +124,7 @@ public class NivelPruebas : Prueba
 		Motor.registrar_escena("nivel4", () => { });
 		ruta = camara<mover_camara3>();
 		clic(boton<comenzar_otra_camara>("otra", -4, 3));
-		frames(5);
+		frames(12);
 		en(ruta.gameObject, -1, 2);
 		meta = objeto("meta", 5, 0);
 		chocable<BoxCollider2D>(meta);

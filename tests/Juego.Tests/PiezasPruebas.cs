@@ -98,11 +98,14 @@ public class PiezasPruebas : Prueba
 		Assert.Equal(0.5f, escala.transform.localScale.x);
 		Assert.Equal(0.75f, escala.transform.localScale.y);
 		Assert.Equal(0.625f, logo.transform.localScale.x);
+		Assert.Equal(0.625f, logo.transform.localScale.y);
 		en(nube.gameObject, 1.5f, 0);
 		frames(1, 0.5f);
 		en(nube.gameObject, -1, 0);
 		sonar.audio.Pause();
-		frames(4, 0.5f);
+		frames(1, 0.5f);
+		en(nube.gameObject, -0.5f, 0);
+		frames(3, 0.5f);
 		Assert.False(sonar.audio.isPlaying);
 		en(ida.gameObject, 0.25f, 0);
 		en(vuelta.gameObject, 1, 0);
