@@ -18,11 +18,9 @@ public class piraña_alumbra : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// Speeds are restored and movement happens only when button-up and button-down fall in the
-		// same frame, since the down check is nested inside the up check.
 		if(Input.GetMouseButtonUp(0))
 		{velocidadx=0;
-			velocidady=0;
+			velocidady=0;}
 		if (Input.GetMouseButtonDown(0))
 		{
 			velocidadx=velc;
@@ -35,7 +33,7 @@ public class piraña_alumbra : MonoBehaviour {
 		{transform.position= new Vector2(posx,posy);
 		control = 0;		
 		
-		}}}
+		}}
 
 	}
 }

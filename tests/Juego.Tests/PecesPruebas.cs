@@ -101,4 +101,27 @@ public class PecesPruebas : Prueba
 		clic(pez);
 		Assert.All(xs(dormidos), x => Assert.Equal(-4.96f, x, 3));
 	}
+
+	[Fact]
+	public void La_piraña_que_alumbra_da_un_paso_en_cada_pulsacion_y_vuelve_a_su_lugar()
+	{
+		piraña_alumbra alumbra = objeto("alumbra").AddComponent<piraña_alumbra>();
+		alumbra.velocidadx = 0.5f;
+		alumbra.velocidady = 0.25f;
+		alumbra.posx = alumbra.posy = -3;
+		alumbra.maximo = 1;
+		frames(1);
+		for (int i = 1; i <= 3; i++)
+		{
+			dedo(8, 8, true);
+			frames(1, 0.25f);
+			en(alumbra.gameObject, 0.5f * i, 0.25f * i);
+			dedo(8, 8, false);
+			frames(2, 0.25f);
+			en(alumbra.gameObject, 0.5f * i, 0.25f * i);
+		}
+		dedo(8, 8, true);
+		frames(1, 0.25f);
+		en(alumbra.gameObject, -3, -3);
+	}
 }
