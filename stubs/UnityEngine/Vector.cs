@@ -17,8 +17,6 @@ namespace UnityEngine
 
 		/// <summary>t is clamped to [0, 1], as in the engine.</summary>
 		public static Vector2 Lerp(Vector2 a, Vector2 b, float t) { return a + (b - a) * Math.Clamp(t, 0, 1); }
-
-		public override string ToString() { return FormattableString.Invariant($"({x:0.00}, {y:0.00})"); }
 	}
 
 	public struct Vector3

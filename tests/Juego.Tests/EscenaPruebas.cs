@@ -3,26 +3,18 @@ using Xunit;
 
 public class EscenaPruebas : Prueba
 {
-	static T boton<T>(string nombre, float x) where T : MonoBehaviour, new()
-	{
-		GameObject o = objeto(nombre, x, 0);
-		o.AddComponent<BoxCollider2D>();
-		o.AddComponent<AudioSource>();
-		return o.AddComponent<T>();
-	}
-
 	[Fact]
 	public void Los_botones_de_sonido_pausan_y_vuelven_a_tocar_la_musica()
 	{
 		AudioSource musica = estado_juego().audio;
 		musica.Play();
-		clic(boton<audio_stop>("off", -2).gameObject);
+		clic(pieza<audio_stop>("off", -2, 0).gameObject);
 		Assert.False(musica.isPlaying);
 		musica.Play();
 		frames(1);
 		Assert.False(musica.isPlaying);
 
-		clic(boton<audio_play>("on", 2).gameObject);
+		clic(pieza<audio_play>("on", 2, 0).gameObject);
 		Assert.True(musica.isPlaying);
 		musica.Pause();
 		frames(2);
@@ -33,7 +25,7 @@ public class EscenaPruebas : Prueba
 	public void Cambiar_de_escena_espera_lo_suyo()
 	{
 		Motor.registrar_escena("destino", () => { });
-		cargar_escena boton_escena = boton<cargar_escena>("ir", 0);
+		cargar_escena boton_escena = pieza<cargar_escena>("ir", 0, 0);
 		boton_escena.nombre_escena = "destino";
 		frames(5);
 		clic(boton_escena.gameObject);
@@ -65,7 +57,7 @@ public class EscenaPruebas : Prueba
 		Assert.Equal("nivel3", Application.loadedLevelName);
 
 		Motor.vaciar_mundo();
-		salir fin = boton<salir>("salir", 0);
+		salir fin = pieza<salir>("salir", 0, 0);
 		clic(fin.gameObject);
 		Assert.True(fin.audio.isPlaying);
 		Assert.False(Application.pidio_salir);

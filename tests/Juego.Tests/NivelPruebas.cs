@@ -4,15 +4,6 @@ using Xunit;
 
 public class NivelPruebas : Prueba
 {
-	static GameObject boton<T>(string nombre, float x, float y) where T : MonoBehaviour, new()
-	{
-		GameObject o = objeto(nombre, x, y);
-		chocable<BoxCollider2D>(o);
-		o.AddComponent<AudioSource>();
-		o.AddComponent<T>();
-		return o;
-	}
-
 	static T camara<T>() where T : MonoBehaviour, new()
 	{
 		GameObject cam = objeto("Main Camera", 0, 0, "MainCamera");
@@ -38,7 +29,7 @@ public class NivelPruebas : Prueba
 		pez.AddComponent<mover_dedo>();
 		GameObject particulas = objeto("particulasssss", -4, -3);
 		particulas.AddComponent<mover_dedo>();
-		GameObject inicio = boton<comenzar>("comenzar", 4, -3);
+		GameObject inicio = pieza<comenzar>("comenzar", 4, -3).gameObject;
 		GameObject meta = objeto("meta", 3, 3);
 		chocable<BoxCollider2D>(meta);
 		meta.AddComponent<ganar>();
@@ -103,7 +94,7 @@ public class NivelPruebas : Prueba
 		pierde.x = 0.5f;
 		pierde.nombre_escena = "nivel4";
 		meta.AddComponent<ganar2>();
-		GameObject pausa = boton<comienza_pausa>("pausa", -4, -3);
+		GameObject pausa = pieza<comienza_pausa>("pausa", -4, -3).gameObject;
 		pulsar(true);
 		pulsar(false);
 		Assert.Equal(1, Time.timeScale);
@@ -123,14 +114,14 @@ public class NivelPruebas : Prueba
 		Motor.vaciar_mundo();
 		Motor.registrar_escena("nivel4", () => { });
 		ruta = camara<mover_camara3>();
-		clic(boton<comenzar_otra_camara>("otra", -4, 3));
+		clic(pieza<comenzar_otra_camara>("otra", -4, 3).gameObject);
 		frames(12);
 		en(ruta.gameObject, -1, 2);
 		meta = objeto("meta", 5, 0);
 		chocable<BoxCollider2D>(meta);
 		meta.AddComponent<sin_tocar_pierde>().nombre_escena = "nivel4";
 		meta.AddComponent<ganar2>();
-		clic(boton<comienza_pausa>("pausa", -4, -3));
+		clic(pieza<comienza_pausa>("pausa", -4, -3).gameObject);
 		jugador(5, 0);
 		frames(1);
 		Assert.True(ruta.gano);

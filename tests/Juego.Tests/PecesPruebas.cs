@@ -11,14 +11,6 @@ public class PecesPruebas : Prueba
 
 	static float[] xs(GameObject[] os) { return os.Select(o => o.transform.position.x).ToArray(); }
 
-	static GameObject disparador<T>(float x, float y, bool solido = false) where T : MonoBehaviour, new()
-	{
-		GameObject o = objeto(typeof(T).Name, x, y);
-		chocable<BoxCollider2D>(o, solido);
-		o.AddComponent<T>();
-		return o;
-	}
-
 	[Fact]
 	public void Los_peces_que_siguen_paran_en_la_zona_y_se_detienen_al_ganar()
 	{
@@ -27,9 +19,9 @@ public class PecesPruebas : Prueba
 		GameObject camara = objeto("sigue", -6, -4);
 		camara.AddComponent<camara_sigue>();
 		GameObject pez = jugador(8, 0);
-		disparador<controlar_pez3>(0, -4);
-		disparador<detener_piraña_al_ganar>(4, 4);
-		GameObject inicio = disparador<comenzar3>(4, -3);
+		pieza<controlar_pez3>("controlar_pez3", 0, -4);
+		pieza<detener_piraña_al_ganar>("detener_piraña_al_ganar", 4, 4);
+		GameObject inicio = pieza<comenzar3>("comenzar3", 4, -3).gameObject;
 		dedo(0, 0, false);
 		frames(3);
 		Assert.All(xs(siguen), x => Assert.Equal(-6, x));
@@ -64,7 +56,7 @@ public class PecesPruebas : Prueba
 	{
 		GameObject[] automaticos = peces("pezautomatico", "mover_piraña2", "", "1", "2", "3");
 		foreach (GameObject o in automaticos) { poner(o.GetComponent<mover_piraña2>(), "velocidad", 0.5f); o.GetComponent<mover_piraña2>().limite = 1; }
-		GameObject inicio = disparador<comenzar2>(4, -3);
+		GameObject inicio = pieza<comenzar2>("comenzar2", 4, -3).gameObject;
 		frames(3);
 		Assert.All(xs(automaticos), x => Assert.Equal(-6, x));
 		clic(inicio);
@@ -74,8 +66,8 @@ public class PecesPruebas : Prueba
 		frames(1, 0.25f);
 		Assert.All(automaticos, o => Assert.Null(GameObject.Find(o.name)));
 
-		GameObject loca = disparador<mover_piraña_loca>(1, 3);
-		GameObject loca_y = disparador<mover_piraña_loca_y>(1.6f, 3);
+		GameObject loca = pieza<mover_piraña_loca>("mover_piraña_loca", 1, 3).gameObject;
+		GameObject loca_y = pieza<mover_piraña_loca_y>("mover_piraña_loca_y", 1.6f, 3).gameObject;
 		loca.GetComponent<mover_piraña_loca>().velocidad = loca_y.GetComponent<mover_piraña_loca_y>().velocidad = 0.5f;
 		GameObject pez = jugador(8, 0);
 		frames(2);
@@ -90,7 +82,7 @@ public class PecesPruebas : Prueba
 
 		GameObject[] dormidos = peces("pez2_", "despertar_piraña", Enumerable.Range(1, 20).Select(n => n.ToString()).ToArray());
 		foreach (GameObject o in dormidos) o.GetComponent<despertar_piraña>().velocidad = 0.5f;
-		disparador<seguir_pez_luz>(-8, 8, solido: true);
+		pieza<seguir_pez_luz>("seguir", -8, 8).GetComponent<BoxCollider2D>().isTrigger = false;
 		frames(1);
 		clic(pez);
 		Assert.All(xs(dormidos), x => Assert.Equal(-6, x));

@@ -63,6 +63,15 @@ public abstract class Prueba
 		return o;
 	}
 
+	/// <summary>A piece of a scene: its trigger box to click or touch where tocable, its sound and its script.</summary>
+	protected static T pieza<T>(string nombre, float x, float y, bool tocable = true) where T : MonoBehaviour, new()
+	{
+		GameObject o = objeto(nombre, x, y);
+		if (tocable) chocable<BoxCollider2D>(o);
+		o.AddComponent<AudioSource>();
+		return o.AddComponent<T>();
+	}
+
 	/// <summary>A collider on o; a trigger unless solido.</summary>
 	protected static T chocable<T>(GameObject o, bool solido = false) where T : Collider2D, new()
 	{
