@@ -50,9 +50,10 @@ namespace UnityEngine
 		{
 			Time.deltaTime = segundos * Time.timeScale;
 			buscar_contactos();
-			if (Input.GetMouseButtonDown(0) && Camera.main != null)
+			Camera camara = Camera.main;
+			if (Input.GetMouseButtonDown(0) && camara != null)
 			{
-				Vector3 punto = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+				Vector3 punto = camara.ScreenToWorldPoint(Input.mousePosition);
 				Collider2D tocado = colisionadores().FirstOrDefault(c => c.toca(punto, new Vector2(0, 0), 0));
 				if (tocado != null) enviar(tocado.gameObject, "OnMouseDown", null);
 			}
@@ -63,7 +64,7 @@ namespace UnityEngine
 				enviar(s, "Start", null);
 			}
 			foreach (MonoBehaviour s in scripts)
-				if (s.enabled && s.empezo && s.gameObject.activo && !s.destruido) enviar(s, "Update", null);
+				if (s.enabled && s.empezo && s.gameObject.activo) enviar(s, "Update", null);
 			if (nivel_pedido != null) cargar_nivel();
 			foreach (Object o in por_destruir.ToList()) destruir(o);
 			por_destruir.Clear();
@@ -71,9 +72,10 @@ namespace UnityEngine
 			Input.estaba_presionado = Input.presionado;
 		}
 
-		static IEnumerable<GameObject> vivos() { return objetos.Where(o => o.activo && !o.destruido).ToList(); }
+		/// <summary>The scene's active objects, those that Find and Camera.main can see.</summary>
+		internal static IEnumerable<GameObject> vivos() { return objetos.Where(o => o.activo && !o.destruido); }
 
-		static IEnumerable<Collider2D> colisionadores()
+		static List<Collider2D> colisionadores()
 		{
 			return vivos().SelectMany(o => o.componentes.OfType<Collider2D>()).Where(c => c.enabled).ToList();
 		}
@@ -82,7 +84,7 @@ namespace UnityEngine
 		// OnCollisionEnter2D; a trigger pair that stops touching gets OnTriggerExit2D.
 		static void buscar_contactos()
 		{
-			List<Collider2D> lista = colisionadores().ToList();
+			List<Collider2D> lista = colisionadores();
 			HashSet<(Collider2D, Collider2D)> ahora = new HashSet<(Collider2D, Collider2D)>();
 			for (int i = 0; i < lista.Count; i++)
 				for (int j = i + 1; j < lista.Count; j++)

@@ -61,7 +61,7 @@ namespace UnityEngine
 		/// <summary>Active objects only, by exact name.</summary>
 		public static GameObject Find(string name)
 		{
-			return Motor.objetos.FirstOrDefault(o => o.activo && !o.destruido && o.name == name);
+			return Motor.vivos().FirstOrDefault(o => o.name == name);
 		}
 
 		/// <summary>Awake runs at once, as when the engine adds a component.</summary>

@@ -37,7 +37,7 @@ namespace UnityEngine
 		{
 			get
 			{
-				return Motor.objetos.Where(o => o.activo && !o.destruido && o.tag == "MainCamera")
+				return Motor.vivos().Where(o => o.tag == "MainCamera")
 					.Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null && c.enabled);
 			}
 		}

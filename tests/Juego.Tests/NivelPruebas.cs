@@ -4,11 +4,9 @@ using Xunit;
 
 public class NivelPruebas : Prueba
 {
-	static T camara<T>() where T : MonoBehaviour, new()
+	static T camara_con_ruta<T>() where T : MonoBehaviour, new()
 	{
-		GameObject cam = objeto("Main Camera", 0, 0, "MainCamera");
-		cam.AddComponent<Camera>();
-		T ruta = cam.AddComponent<T>();
+		T ruta = camara().AddComponent<T>();
 		foreach (string campo in new[] { "velocidad", "velocidad2", "velocidad3" }) poner(ruta, campo, 0.25f);
 		foreach (string campo in new[] { "maximo1", "maximo2", "maximo3" }) poner(ruta, campo, 1f);
 		return ruta;
@@ -23,7 +21,7 @@ public class NivelPruebas : Prueba
 	[Fact]
 	public void Comenzar_pone_en_marcha_al_pez_y_la_ruta_de_la_camara()
 	{
-		mover_camara2 ruta = camara<mover_camara2>();
+		mover_camara2 ruta = camara_con_ruta<mover_camara2>();
 		GameObject pez = jugador(-4, -3);
 		pez.AddComponent<pez_sigue>();
 		pez.AddComponent<mover_dedo>();
@@ -87,7 +85,7 @@ public class NivelPruebas : Prueba
 	public void Levantar_el_dedo_frena_el_tiempo_y_la_cuarta_pulsacion_pierde()
 	{
 		Motor.registrar_escena("nivel4", () => { });
-		mover_camara3 ruta = camara<mover_camara3>();
+		mover_camara3 ruta = camara_con_ruta<mover_camara3>();
 		GameObject meta = objeto("meta", 5, 0);
 		chocable<BoxCollider2D>(meta);
 		sin_tocar_pierde pierde = meta.AddComponent<sin_tocar_pierde>();
@@ -113,7 +111,7 @@ public class NivelPruebas : Prueba
 
 		Motor.vaciar_mundo();
 		Motor.registrar_escena("nivel4", () => { });
-		ruta = camara<mover_camara3>();
+		ruta = camara_con_ruta<mover_camara3>();
 		clic(pieza<comenzar_otra_camara>("otra", -4, 3).gameObject);
 		frames(12);
 		en(ruta.gameObject, -1, 2);

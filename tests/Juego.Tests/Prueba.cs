@@ -85,10 +85,18 @@ public abstract class Prueba
 		for (int i = 0; i < n; i++) Motor.correr_frame(segundos);
 	}
 
+	/// <summary>The scene's "Main Camera", tagged as Camera.main looks for it.</summary>
+	protected static GameObject camara()
+	{
+		GameObject o = objeto("Main Camera", 0, 0, "MainCamera");
+		o.AddComponent<Camera>();
+		return o;
+	}
+
 	/// <summary>Points the finger at a world point, for the next frame, pressed or not.</summary>
 	protected static void dedo(float x, float y, bool presionado)
 	{
-		if (Camera.main == null) objeto("Main Camera", 0, 0, "MainCamera").AddComponent<Camera>();
+		if (Camera.main == null) camara();
 		Motor.poner_dedo(Camera.main.WorldToScreenPoint(new Vector3(x, y, 0)), presionado);
 	}
 

@@ -8,8 +8,7 @@ public class RutaPruebas : Prueba
 	static MonoBehaviour recorrer(string arranque, string nombre, string tipo, int tramos, float x, float y)
 	{
 		Motor.vaciar_mundo();
-		GameObject o = objeto(nombre, 0, 0, nombre == "Main Camera" ? "MainCamera" : "Untagged");
-		if (nombre == "Main Camera") o.AddComponent<Camera>();
+		GameObject o = nombre == "Main Camera" ? camara() : objeto(nombre);
 		MonoBehaviour ruta = agregar(o, tipo);
 		for (int k = 1; k <= tramos; k++)
 		{
