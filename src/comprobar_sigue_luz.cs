@@ -29,17 +29,15 @@ public class comprobar_sigue_luz : MonoBehaviour {
 		// Movement runs only while the player is outside; entering freezes all eight fish.
 		if (esta_dentro==false)
 		{
-		// Subtracting deltaTime from a per-frame step mixes units: at 60 fps and velocidad1 0.05
-		// the step is about 0.033.
-		Vector2 posicion = new Vector2 (velocidad1-Time.deltaTime,0);
+		// velocidad1 is in units per second, scaled by the frame time.
+		Vector2 posicion = new Vector2 (velocidad1*Time.deltaTime,0);
 		piraña_dormida1.transform.Translate (posicion);
 		piraña_dormida3.transform.Translate (posicion);
 		piraña_dormida4.transform.Translate (posicion);
 		piraña_dormida5.transform.Translate (posicion);
 	
-		// The second group gets deltaTime added, so its steps differ from the first group's even
-		// at equal speeds.
-		Vector2 posicion2 = new Vector2 (velocidad2+Time.deltaTime,0);
+		// The second group moves the same way at velocidad2.
+		Vector2 posicion2 = new Vector2 (velocidad2*Time.deltaTime,0);
 		piraña_dormida2.transform.Translate (posicion2);
 		piraña_dormida6.transform.Translate (posicion2);
 		piraña_dormida7.transform.Translate (posicion2);

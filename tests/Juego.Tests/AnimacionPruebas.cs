@@ -35,7 +35,9 @@ public class AnimacionPruebas : Prueba
 		Animator[] animados = grupo("pez_2_animado", "pez_2b", "abcdefg");
 		GameObject pez = jugador(8, 0);
 		frames(1);
-		Assert.All(dormidas, o => Assert.True(o.transform.position.x > -9));
+		Assert.All(dormidas, o => Assert.Equal(-8.99f, o.transform.position.x, 3));
+		frames(1, 0.04f);
+		Assert.All(dormidas, o => Assert.Equal(-8.97f, o.transform.position.x, 3));
 
 		pez.transform.position = new Vector3(0, 0, 0);
 		frames(1);
