@@ -39,6 +39,7 @@ public class pez_2c : MonoBehaviour {
 		if (contador>=25)
 		{
 			tiene_peo=false;
+			animacio.SetBool("tiene_peo"     ,     tiene_peo);
 			esta_dormido=true;
 			animacio.SetBool("estadormido"     ,     esta_dormido);
 			// Restarting at -2 gives two extra seconds of sleep: the next wake comes 9 seconds

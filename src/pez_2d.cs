@@ -40,17 +40,17 @@ public class pez_2d : MonoBehaviour {
 			se_desperto=true;
 			animacio.SetBool("se_desperto"     ,     se_desperto);
 		}
-		// se_desperto is cleared in the field but not re-sent, so the animator keeps true.
 		if (contador>=24)
 		{
 			se_desperto=false;
+			animacio.SetBool("se_desperto"     ,     se_desperto);
 			quiere_jugar=true;
 			animacio.SetBool("quiere_jugar"     ,     quiere_jugar);
 		}
 		if (contador>=30)
 		{
-			// quiere_jugar is likewise cleared without being sent to the animator.
 			quiere_jugar=false;
+			animacio.SetBool("quiere_jugar"     ,     quiere_jugar);
 			esta_dormido=true;
 			animacio.SetBool("estadormido"     ,     esta_dormido);
 			// Restarting at -2 makes the next wake 9 seconds away.

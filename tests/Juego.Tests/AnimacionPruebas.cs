@@ -118,14 +118,14 @@ public class AnimacionPruebas : Prueba
 		frames(1, 0.5f);
 		Assert.True(c.GetBool("tiene_peo") && d.GetBool("se_desperto") && !d.GetBool("quiere_jugar"));
 		frames(20, 0.5f);
-		Assert.True(d.GetBool("quiere_jugar") && !c.GetBool("estadormido"));
+		Assert.True(d.GetBool("quiere_jugar") && !d.GetBool("se_desperto") && !c.GetBool("estadormido"));
 		frames(2, 0.5f);
-		Assert.True(c.GetBool("estadormido"));
+		Assert.True(c.GetBool("estadormido") && !c.GetBool("tiene_peo"));
 		Assert.Equal(-2, c.GetComponent<pez_2c>().contador);
 		frames(9, 0.5f);
 		Assert.False(d.GetBool("estadormido"));
 		frames(1, 0.5f);
-		Assert.True(d.GetBool("estadormido"));
+		Assert.True(d.GetBool("estadormido") && !d.GetBool("quiere_jugar"));
 		Assert.Equal(-2, d.GetComponent<pez_2d>().contador);
 		frames(7, 0.5f);
 		Assert.True(c.GetBool("estadormido"));
