@@ -19,9 +19,9 @@ public class mover_piraña2 : MonoBehaviour {
 			if (ya) {
 				contador+=Time.deltaTime;
 				eliminar();
-				// posy is a per-frame y step and not a position. Adding deltaTime to velocidad
-				// gives a small extra step that depends on frame rate.
-				Vector2 movimiento = new Vector2(velocidad+Time.deltaTime,posy);
+				// posy is a per-frame y step and not a position; velocidad is in units per
+				// second.
+				Vector2 movimiento = new Vector2(velocidad*Time.deltaTime,posy);
 				transform.Translate(movimiento);	
 			}
 			}

@@ -14,9 +14,8 @@ public class mover_piraña_loca : MonoBehaviour {
 	void Update () {
 		// Starts swimming on the player's first touch and disappears 7 seconds later.
 		if (me_toco) {
-			// posy is added as a per-frame y offset. Adding deltaTime makes the step vary slightly
-			// with frame rate.
-			Vector2 movimiento = new Vector2(velocidad+Time.deltaTime,posy);
+			// posy is added as a per-frame y offset; velocidad is in units per second.
+			Vector2 movimiento = new Vector2(velocidad*Time.deltaTime,posy);
 			transform.Translate(movimiento);
 			contador+=Time.deltaTime;
 			eliminar();

@@ -15,9 +15,9 @@ public class mover_piraña_loca_y : MonoBehaviour {
 		// Like mover_piraña_loca, but the main motion is along y, and posx gives the per-frame x
 		// offset.
 		if (me_toco) {
-			// After the touch the piranha moves mainly along y by velocidad plus deltaTime each
-			// frame and drifts in x by posx, then is destroyed 7 seconds later.
-			Vector2 movimiento = new Vector2(posx,velocidad+Time.deltaTime);
+			// After the touch the piranha moves along y at velocidad units per second and drifts
+			// in x by posx each frame, then is destroyed 7 seconds later.
+			Vector2 movimiento = new Vector2(posx,velocidad*Time.deltaTime);
 			transform.Translate(movimiento);
 			contador+=Time.deltaTime;
 			eliminar();

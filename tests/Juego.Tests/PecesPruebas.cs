@@ -60,7 +60,7 @@ public class PecesPruebas : Prueba
 		frames(3);
 		Assert.All(xs(automaticos), x => Assert.Equal(-6, x));
 		clic(inicio);
-		Assert.All(xs(automaticos), x => Assert.True(x > -5));
+		Assert.All(xs(automaticos), x => Assert.Equal(-5.98f, x, 3));
 		frames(3, 0.25f);
 		Assert.All(automaticos, o => Assert.NotNull(GameObject.Find(o.name)));
 		frames(1, 0.25f);
@@ -75,7 +75,8 @@ public class PecesPruebas : Prueba
 		en(loca_y, 1.6f, 3);
 		pez.transform.position = new Vector3(1.3f, 3, 0);
 		frames(6, 1);
-		Assert.True(loca.transform.position.x > 1 && loca_y.transform.position.y > 3);
+		en(loca, 4, 3);
+		en(loca_y, 1.6f, 6);
 		frames(1, 1);
 		Assert.Null(GameObject.Find("mover_piraña_loca"));
 		Assert.Null(GameObject.Find("mover_piraña_loca_y"));
