@@ -241,10 +241,8 @@ public class Ruta_pez_luz3 : MonoBehaviour {
 			
 			if (control12 == maximo12)
 			{
-				// When this gate opens through segment 12's clamp, velocidad12 is already zero, so
-				// the step is straight up. It also moves left only if control12 started equal to
-				// maximo12.
-				mover = new Vector2 (0- velocidad12, 0 + velocidad13);
+				// The last segment goes straight up.
+				mover = new Vector2 (0 , 0 + velocidad13);
 				transform.Translate (mover);
 				control13 = control13 + velocidad13;
 				if (control13 >= maximo13)

@@ -33,9 +33,9 @@ public class tiburon_a : MonoBehaviour {
 		{
 			esta_nadando=false;
 			disparar_contador=true;
+			// Each touch plays the sound for five seconds.
+			contador=0;
 			animacio.SetBool("nadando"     ,     esta_nadando);
-			// A later touch plays again, but the counter is already past five, so it pauses next
-			// frame.
 			audio.Play();
 		}
 	}
