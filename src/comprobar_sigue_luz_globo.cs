@@ -6,7 +6,7 @@ using UnityEngine;
 public class comprobar_sigue_luz_globo : MonoBehaviour {
 	public bool esta_dentro;
 	/// <summary>
-	/// These balloon references are not used by the shown methods.
+	/// These balloon references are not used by this script.
 	/// </summary>
 	public GameObject globo1;
 	public GameObject globo2;
